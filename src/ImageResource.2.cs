@@ -1,0 +1,15 @@
+namespace EldeTix.Cy.EvveRa
+{
+    /// <summary>
+    /// 程序资源图标
+    /// </summary>
+    public sealed class ImageResource
+    {
+        /// <summary>
+        /// Declares no members, so an instance carries no state.
+        /// </summary>
+        public ImageResource()
+        {
+        }
+    }
+}
