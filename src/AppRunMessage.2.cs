@@ -4,19 +4,8 @@ namespace EldeTix.Cy.EvveRa
     /// 编译 APP 产品时，需引用包含此类的文件，并且依据厂家信息填写产品信息
     /// 为了防止被修改版权信息，请勿随意分发此文件
     /// </summary>
-    public sealed class AppRunMessage
+    public sealed partial class AppRunMessage
     {
-        private static string comShortName;
-        private static string comFullName;
-        private static string produceName;
-        private static string produceName1;
-        private static string produceName2;
-        private static string produceName3;
-        private static string comSite;
-        private static string comMail;
-        private static bool produceOem;
-        private static bool logoNotPriShName;
-        private static bool useDemoLogo;
         static System.Drawing.Bitmap calnenorLogo1, calnenorPicTouch1, splash1;
 
         /// <summary>

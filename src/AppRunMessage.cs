@@ -1,5 +1,5 @@
 namespace EldeTix.Cy.EvveRa {
-	public sealed class AppRunMessage {
+	public sealed partial class AppRunMessage {
 		// 公司
     private static string comShortName = "示例软件";
     private static string comFullName = "示例软件有限公司";

@@ -6,6 +6,6 @@ namespace EldeTix.Cy.EvveRa {
 	/// <summary>
 	/// 图象资源类
 	/// </summary>
-	public sealed class ImageResource {
+	public sealed partial class ImageResource {
 	}
 }

@@ -3,7 +3,7 @@ namespace EldeTix.Cy.EvveRa.Properties {
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	internal class Resources {
+	internal partial class Resources {
 
 		private static global::System.Resources.ResourceManager resourceMan;
 
